@@ -1,10 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-
-using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
-using System.Windows.Controls.Primitives;
-using System.Windows.Threading;
 
 namespace WpfApplication51
 {
