@@ -12,13 +12,3 @@ namespace Telerik.Windows.Controls
     {
     }
 }
-
-namespace Telerik.Windows.Data
-{
-    /// <summary>
-    /// Holds the namespace, which Window1.xaml.cs imports; nothing of it is called.
-    /// </summary>
-    internal static class NamespaceHolder
-    {
-    }
-}
